@@ -1,0 +1,280 @@
+using System;
+using System.Collections;
+using Boo.Lang.Runtime;
+using UnityEngine;
+using Object = UnityEngine.Object;
+
+[Serializable]
+public class test : MonoBehaviour
+{
+    public int question_numero;
+
+    public int proba;
+
+    public int eteint;
+
+    public GameObject Ecran_de_fin;
+
+    public GameObject Ecran_de_bestscore;
+
+    [NonSerialized]
+    public static int best1;
+
+    [NonSerialized]
+    public static int best2;
+
+    [NonSerialized]
+    public static int best3;
+
+    public GameObject valid1;
+
+    public GameObject valid2;
+
+    public GameObject valid3;
+
+    public Texture2D valid_white;
+
+    public Texture2D valid_green;
+
+    public Texture2D valid_red;
+
+    public virtual void Start()
+    {
+        PlayerPrefs.SetInt("Clic_Enable", 1);
+        Ecran_de_fin = GameObject.Find("Screen de Fin");
+        Ecran_de_bestscore = GameObject.Find("Best Scores");
+        PlayerPrefs.SetInt("test", 0);
+        best1 = PlayerPrefs.GetInt("Best1");
+        best2 = PlayerPrefs.GetInt("Best2");
+        best3 = PlayerPrefs.GetInt("Best3");
+    }
+
+    public virtual IEnumerator OnMouseDown()
+    {
+        var object_name = name;
+        switch (object_name)
+        {
+            case "Reponse1":
+            case "intitule1":
+                if (PlayerPrefs.GetInt("Clic_Enable") == 0) yield break;
+                PlayerPrefs.SetInt("Clic_Enable", 0);
+                valid1.SetActive(true);
+                ((GUITexture)valid1.GetComponent(typeof(GUITexture))).texture = valid_white;
+                yield return new WaitForSeconds(4f);
+                if (PlayerPrefs.GetInt("reponse") == 1)
+                {
+                    ((GUITexture)valid1.GetComponent(typeof(GUITexture))).texture = valid_green;
+                    yield return new WaitForSeconds(2f);
+                    valid1.SetActive(false);
+                    valid2.SetActive(false);
+                    valid3.SetActive(false);
+                    PlayerPrefs.SetInt("MobScreen", 1);
+                    GameObject.Find("Question").SetActive(false);
+                    ((AudioSource)GameObject.Find("Son d'ambiance").GetComponent(typeof(AudioSource))).volume = 0.01f;
+                }
+                else
+                {
+                    ((GUITexture)valid1.GetComponent(typeof(GUITexture))).texture = valid_red;
+                    if (PlayerPrefs.GetInt("reponse") == 2)
+                    {
+                        valid2.SetActive(true);
+                        ((GUITexture)valid2.GetComponent(typeof(GUITexture))).texture = valid_green;
+                    }
+                    else
+                    {
+                        valid3.SetActive(true);
+                        ((GUITexture)valid3.GetComponent(typeof(GUITexture))).texture = valid_green;
+                    }
+
+                    yield return new WaitForSeconds(2f);
+                    ((AudioSource)GameObject.Find("Son d'ambiance").GetComponent(typeof(AudioSource))).volume = 0.01f;
+                    Ecran_de_fin.SetActive(true);
+                    Ecran_de_bestscore.SetActive(false);
+                    if (((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint == 0)
+                        ((GUIText)GameObject.Find("guiscore").GetComponent(typeof(GUIText))).text = "0 €";
+                    else
+                        ((GUIText)GameObject.Find("guiscore").GetComponent(typeof(GUIText))).text =
+                            RuntimeServices.op_Addition(
+                                ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
+                                .nb_eteint.ToString(),
+                                " 000 €");
+                    GameObject.Find("Question").SetActive(false);
+                    PlayerPrefs.SetInt("test", 1);
+                    if (PlayerPrefs.GetInt("Best1") < ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint)
+                    {
+                        best3 = best2;
+                        best2 = best1;
+                        best1 = ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
+                            .nb_eteint;
+                    }
+                    else if (PlayerPrefs.GetInt("Best2") <
+                             ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint)
+                    {
+                        best3 = best2;
+                        best2 = ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
+                            .nb_eteint;
+                    }
+                    else if (PlayerPrefs.GetInt("Best3") <
+                             ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint)
+                        best3 = ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
+                            .nb_eteint;
+
+                    PlayerPrefs.SetInt("Best1", best1);
+                    PlayerPrefs.SetInt("Best2", best2);
+                    PlayerPrefs.SetInt("Best3", best3);
+                }
+
+                break;
+            case "Reponse2":
+            case "intitule2":
+                if (PlayerPrefs.GetInt("Clic_Enable") == 0) yield break;
+                PlayerPrefs.SetInt("Clic_Enable", 0);
+                valid2.SetActive(true);
+                ((GUITexture)valid2.GetComponent(typeof(GUITexture))).texture = valid_white;
+                yield return new WaitForSeconds(4f);
+                if (PlayerPrefs.GetInt("reponse") == 2)
+                {
+                    ((GUITexture)valid2.GetComponent(typeof(GUITexture))).texture = valid_green;
+                    yield return new WaitForSeconds(2f);
+                    valid1.SetActive(false);
+                    valid2.SetActive(false);
+                    valid3.SetActive(false);
+                    PlayerPrefs.SetInt("MobScreen", 1);
+                    ((AudioSource)GameObject.Find("Son d'ambiance").GetComponent(typeof(AudioSource))).volume = 0.01f;
+                    GameObject.Find("Question").SetActive(false);
+                }
+                else
+                {
+                    ((GUITexture)valid2.GetComponent(typeof(GUITexture))).texture = valid_red;
+                    if (PlayerPrefs.GetInt("reponse") == 1)
+                    {
+                        valid1.SetActive(true);
+                        ((GUITexture)valid1.GetComponent(typeof(GUITexture))).texture = valid_green;
+                    }
+                    else
+                    {
+                        valid3.SetActive(true);
+                        ((GUITexture)valid3.GetComponent(typeof(GUITexture))).texture = valid_green;
+                    }
+
+                    yield return new WaitForSeconds(2f);
+                    Ecran_de_fin.SetActive(true);
+                    ((AudioSource)GameObject.Find("Son d'ambiance").GetComponent(typeof(AudioSource))).volume = 0.01f;
+                    Ecran_de_bestscore.SetActive(false);
+                    if (((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint == 0)
+                        ((GUIText)GameObject.Find("guiscore").GetComponent(typeof(GUIText))).text = "0 €";
+                    else
+                        ((GUIText)GameObject.Find("guiscore").GetComponent(typeof(GUIText))).text =
+                            RuntimeServices.op_Addition(
+                                ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
+                                .nb_eteint.ToString(),
+                                " 000 €");
+                    GameObject.Find("Question").SetActive(false);
+                    PlayerPrefs.SetInt("test", 1);
+                    if (PlayerPrefs.GetInt("Best1") < ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint)
+                    {
+                        best3 = best2;
+                        best2 = best1;
+                        best1 = ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
+                            .nb_eteint;
+                    }
+                    else if (PlayerPrefs.GetInt("Best2") <
+                             ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint)
+                    {
+                        best3 = best2;
+                        best2 = ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
+                            .nb_eteint;
+                    }
+                    else if (PlayerPrefs.GetInt("Best3") <
+                             ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint)
+                        best3 = ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
+                            .nb_eteint;
+
+                    PlayerPrefs.SetInt("Best1", best1);
+                    PlayerPrefs.SetInt("Best2", best2);
+                    PlayerPrefs.SetInt("Best3", best3);
+                }
+
+                break;
+            case "Reponse3":
+            case "intitule3":
+                if (PlayerPrefs.GetInt("Clic_Enable") == 0) yield break;
+                PlayerPrefs.SetInt("Clic_Enable", 0);
+                valid3.SetActive(true);
+                ((GUITexture)valid3.GetComponent(typeof(GUITexture))).texture = valid_white;
+                yield return new WaitForSeconds(4f);
+                if (PlayerPrefs.GetInt("reponse") == 3)
+                {
+                    ((GUITexture)valid3.GetComponent(typeof(GUITexture))).texture = valid_green;
+                    yield return new WaitForSeconds(2f);
+                    valid1.SetActive(false);
+                    valid2.SetActive(false);
+                    valid3.SetActive(false);
+                    PlayerPrefs.SetInt("MobScreen", 1);
+                    ((AudioSource)GameObject.Find("Son d'ambiance").GetComponent(typeof(AudioSource))).volume = 0.01f;
+                    GameObject.Find("Question").SetActive(false);
+                }
+                else
+                {
+                    ((GUITexture)valid3.GetComponent(typeof(GUITexture))).texture = valid_red;
+                    if (PlayerPrefs.GetInt("reponse") == 1)
+                    {
+                        valid1.SetActive(true);
+                        ((GUITexture)valid1.GetComponent(typeof(GUITexture))).texture = valid_green;
+                    }
+                    else
+                    {
+                        valid2.SetActive(true);
+                        ((GUITexture)valid2.GetComponent(typeof(GUITexture))).texture = valid_green;
+                    }
+
+                    yield return new WaitForSeconds(2f);
+                    Ecran_de_fin.SetActive(true);
+                    ((AudioSource)GameObject.Find("Son d'ambiance").GetComponent(typeof(AudioSource))).volume = 0.01f;
+                    Ecran_de_bestscore.SetActive(false);
+                    if (((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint == 0)
+                        ((GUIText)GameObject.Find("guiscore").GetComponent(typeof(GUIText))).text = "0 €";
+                    else
+                        ((GUIText)GameObject.Find("guiscore").GetComponent(typeof(GUIText))).text =
+                            RuntimeServices.op_Addition(
+                                ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
+                                .nb_eteint.ToString(),
+                                " 000 €");
+                    GameObject.Find("Question").SetActive(false);
+                    PlayerPrefs.SetInt("test", 1);
+                    if (PlayerPrefs.GetInt("Best1") < ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint)
+                    {
+                        best3 = best2;
+                        best2 = best1;
+                        best1 = ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
+                            .nb_eteint;
+                    }
+                    else if (PlayerPrefs.GetInt("Best2") <
+                             ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint)
+                    {
+                        best3 = best2;
+                        best2 = ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
+                            .nb_eteint;
+                    }
+                    else if (PlayerPrefs.GetInt("Best3") <
+                             ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint)
+                        best3 = ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
+                            .nb_eteint;
+
+                    PlayerPrefs.SetInt("Best1", best1);
+                    PlayerPrefs.SetInt("Best2", best2);
+                    PlayerPrefs.SetInt("Best3", best3);
+                }
+
+                break;
+        }
+    }
+
+    public virtual void Update()
+    {
+    }
+
+    public virtual void Main()
+    {
+    }
+}

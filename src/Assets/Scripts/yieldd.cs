@@ -1,0 +1,50 @@
+using System;
+using System.Collections;
+using Boo.Lang.Runtime;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Object = UnityEngine.Object;
+
+[Serializable]
+public class yieldd : MonoBehaviour
+{
+    public GameObject Ecran_de_fin;
+
+    public GameObject Ecran_de_selfscore;
+
+    public GameObject Ecran_de_bestscore;
+
+    public virtual void Start()
+    {
+        Ecran_de_fin = GameObject.Find("Screen de Fin");
+        Ecran_de_selfscore = GameObject.Find("Votre Score");
+        Ecran_de_bestscore = GameObject.Find("Best Scores");
+    }
+
+    public virtual void Update()
+    {
+        if (PlayerPrefs.GetInt("test") == 1) StartCoroutine(test());
+    }
+
+    public virtual IEnumerator test()
+    {
+        yield return new WaitForSeconds(5f);
+        Ecran_de_selfscore.SetActive(false);
+        Ecran_de_bestscore.SetActive(true);
+        ((GUIText)GameObject.Find("guim1").GetComponent(typeof(GUIText))).text =
+            RuntimeServices.op_Addition(RuntimeServices.op_Addition("1.\t\t\t\t", PlayerPrefs.GetInt("Best1")),
+                " 000 €");
+        ((GUIText)GameObject.Find("guim2").GetComponent(typeof(GUIText))).text =
+            RuntimeServices.op_Addition(RuntimeServices.op_Addition("2.\t\t\t\t", PlayerPrefs.GetInt("Best2")),
+                " 000 €");
+        ((GUIText)GameObject.Find("guim3").GetComponent(typeof(GUIText))).text =
+            RuntimeServices.op_Addition(RuntimeServices.op_Addition("3.\t\t\t\t", PlayerPrefs.GetInt("Best3")),
+                " 000 €");
+        yield return new WaitForSeconds(5f);
+        SceneManager.LoadScene("scene");
+    }
+
+    public virtual void Main()
+    {
+    }
+}
