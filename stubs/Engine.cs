@@ -51,9 +51,7 @@ namespace UnityEngine
             if (pendingScene != null)
             {
                 // The old scene is gone; the new one is built when the next frame begins.
-                objects.Clear();
-                behaviours.Clear();
-                routines.Clear();
+                ClearScene();
             }
         }
 
@@ -70,14 +68,19 @@ namespace UnityEngine
         // Back to no scene, no time and no prefs, for a new test.
         public static void Reset()
         {
-            objects.Clear();
-            behaviours.Clear();
-            routines.Clear();
+            ClearScene();
             pendingScene = null;
             QuitRequested = false;
             now = 0;
             frame = 0;
             PlayerPrefs.Clear();
+        }
+
+        private static void ClearScene()
+        {
+            objects.Clear();
+            behaviours.Clear();
+            routines.Clear();
         }
 
         internal static void StartCoroutine(IEnumerator body)
