@@ -24,12 +24,14 @@ SceneManager.LoadScene("scene");
 var shown = new Dictionary<Object, string>();
 var clock = Stopwatch.StartNew();
 var last = TimeSpan.Zero;
+// The scene is built before the first click.
+Engine.Frame(0f);
 while (true)
 {
     var ended = inputEnded.IsSet;
     while (clicks.TryDequeue(out var name))
         Engine.Click(name);
-    if (ended || Engine.QuitRequested) break;
+    if (Engine.QuitRequested) break;
     var now = clock.Elapsed;
     Engine.Frame((float)(now - last).TotalSeconds);
     last = now;
@@ -44,6 +46,8 @@ while (true)
         if (!shown.TryGetValue(item.Key, out var before) || before != item.Value)
             Console.WriteLine(item.Key.name + ": " + item.Value);
     shown = visible;
+    // The clicks read before the input ended have had their frame.
+    if (ended) break;
     Thread.Sleep(20);
 }
 PlayerPrefs.Save();

@@ -36,6 +36,13 @@ namespace UnityEngine
             frame++;
             now += deltaTime;
             Time.deltaTime = deltaTime;
+            // Awake comes before any Start, on an active object even where the script is disabled.
+            foreach (var behaviour in behaviours.ToArray())
+                if (!behaviour.awoken && behaviour.gameObject.activeInHierarchy)
+                {
+                    behaviour.awoken = true;
+                    Send(behaviour, "Awake");
+                }
             foreach (var behaviour in behaviours.ToArray())
                 if (!behaviour.started && behaviour.enabled && behaviour.gameObject.activeInHierarchy)
                 {
@@ -90,7 +97,7 @@ namespace UnityEngine
             Step(routine);
         }
 
-        // Start, Update and OnMouseDown are found by name, as Unity does.
+        // Awake, Start, Update and OnMouseDown are found by name, as Unity does.
         private static object Send(MonoBehaviour behaviour, string message)
         {
             var method = behaviour.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes);

@@ -213,6 +213,8 @@ namespace UnityEngine
 
     public class MonoBehaviour : Behaviour
     {
+        internal bool awoken;
+
         internal bool started;
 
         public void StartCoroutine(IEnumerator routine)
@@ -223,6 +225,7 @@ namespace UnityEngine
         internal override Component Clone()
         {
             var copy = (MonoBehaviour)base.Clone();
+            copy.awoken = false;
             copy.started = false;
             return copy;
         }

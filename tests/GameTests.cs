@@ -1,5 +1,8 @@
 // Tests of the game's jobs and of the rules they rest on, run through the scene of example/ with
 // the engine stand-in's frames and clicks, in simulated time.
+using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -135,11 +138,20 @@ public class GameTests
     {
         Play();
         var questions = Find<Questions>("Question");
-        bool drewFirst = false;
-        for (int draw = 0; draw < 2000; draw++)
+        var wall = Find<_1v100_mob_light>("Mur");
+        bool drewFirst = false, drewYears = false;
+        for (int draw = 0; draw < 4000; draw++)
         {
+            wall.nb_eteint = draw % 2 * 90;
             questions.Start();
             Assert.Equal(questions.question_numero / 10 + 1, PlayerPrefs.GetInt("Current Difficulty"));
+            if (questions.question_numero == 92)
+            {
+                // Of the three years, only the right answer was not a leap year.
+                drewYears = true;
+                Assert.Equal(new[] { PlayerPrefs.GetInt("reponse") },
+                    Enumerable.Range(1, 3).Where(n => !DateTime.IsLeapYear(int.Parse(Find<GUIText>("intitule" + n).text))));
+            }
             if (questions.question_numero != 0) continue;
             drewFirst = true;
             Assert.Equal("En peinture, quelle couleur\nobtient-on en mélangeant\ndu bleu avec du jaune?", Find<GUIText>("Question text").text);
@@ -148,7 +160,7 @@ public class GameTests
             Assert.Equal("Du magenta", Find<GUIText>("intitule3").text);
             Assert.Equal(1, PlayerPrefs.GetInt("reponse"));
         }
-        Assert.True(drewFirst);
+        Assert.True(drewFirst && drewYears);
     }
 
     [Fact]
@@ -228,6 +240,70 @@ public class GameTests
     }
 
     [Fact]
+    public void TheBestScoresAreWrittenOnceWhileTheEndFlagStaysSet()
+    {
+        Play();
+        var wall = Find<_1v100_mob_light>("Mur");
+        // The wall then writes 1 into "test" every frame: 10 * 10 * 10 / 1000 + 0.
+        wall.nb_eteint = 90;
+        wall.random = 0;
+        PlayerPrefs.SetInt("Current Difficulty", 10);
+        AnswerWrong();
+        Run(5f);
+        var best = Find<GUIText>("guim1");
+        Assert.Equal("1.\t\t\t\t90 000 €", best.text);
+        best.text = "";
+        Run(1f);
+
+        Assert.Equal("", best.text);
+    }
+
+    // cameras.Start hides Question and Screen de Fin; here it runs before every other script's Start.
+    [Fact]
+    public void TheGameRunsWhenTheCamerasStartFirst()
+    {
+        Engine.Reset();
+        var others = new List<MonoBehaviour>();
+        Engine.RegisterScene("scene", () =>
+        {
+            Scene.Build();
+            others.AddRange(Object.FindObjectsOfType<MonoBehaviour>().Where(script => !(script is cameras)));
+            others.ForEach(script => script.enabled = false);
+        });
+        SceneManager.LoadScene("scene");
+        Engine.Frame(Step);
+        others.ForEach(script => script.enabled = true);
+        // No question drawn yet on a first run: with the difficulty at 0, the wall's count is its random.
+        var wall = Find<_1v100_mob_light>("Mur");
+        wall.random = 0;
+        Engine.Click("Jouer");
+        Run(0.1f);
+        Engine.Click("intitule" + PlayerPrefs.GetInt("reponse"));
+        Run(6.1f);
+        LightScreens(wall);
+        Run(3.1f);
+
+        Assert.NotNull(GameObject.Find("Question"));
+        AnswerWrong();
+        Assert.Equal(wall.nb_eteint + " 000 €", Find<GUIText>("guiscore").text);
+    }
+
+    // The start, with the lines piped in: the last click still gets its frame before the input's end stops it.
+    [Fact]
+    public void TheStartRunsTheClicksTypedBeforeTheInputEnds()
+    {
+        Engine.Reset();
+        var console = Console.Out;
+        var screen = new StringWriter();
+        Console.SetIn(new StringReader("Jouer\n"));
+        Console.SetOut(screen);
+        typeof(Scene).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
+        Console.SetOut(console);
+
+        Assert.Contains("Question text: ", screen.ToString());
+    }
+
+    [Fact]
     public void TemprMovesAlongZAndDrawsANewQuestionEveryHalfSecond()
     {
         Play();
@@ -296,5 +372,24 @@ public class GameTests
 
         Assert.Equal(12, Screens().Count(screen => screen.sharedMaterial == wall.red_light));
         Assert.All(off, screen => Assert.Same(wall.off_screen, screen.sharedMaterial));
+    }
+
+    [Fact]
+    public void TheLastOpponentsAreLitWhenFewerRemainThanTheRoundWouldEliminate()
+    {
+        Play();
+        var wall = Find<_1v100_mob_light>("Mur");
+        foreach (var screen in Screens().Take(97))
+            screen.material = wall.off_screen;
+        wall.nb_eteint = 97;
+        PlayerPrefs.SetInt("Current Difficulty", 1);
+        wall.random = 5;
+        Engine.Click("intitule" + PlayerPrefs.GetInt("reponse"));
+        Run(6.1f);
+        LightScreens(wall);
+        Run(3.1f);
+
+        Assert.Equal(100, wall.nb_eteint);
+        Assert.NotNull(GameObject.Find("Question"));
     }
 }

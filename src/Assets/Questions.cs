@@ -1651,7 +1651,7 @@ public class Questions : MonoBehaviour {
 																																																																																														if (i == 92)
 																																																																																														{
 																																																																																															GameObject.Find("Question text").GetComponent<GUIText>().text = "Laquelle de ces années\nne fut pas bissextile?";
-																																																																																															GameObject.Find("intitule1").GetComponent<GUIText>().text = "1800";
+																																																																																															GameObject.Find("intitule1").GetComponent<GUIText>().text = "2000";
 																																																																																															GameObject.Find("intitule2").GetComponent<GUIText>().text = "1900";
 																																																																																															GameObject.Find("intitule3").GetComponent<GUIText>().text = "1916";
 																																																																																															PlayerPrefs.SetInt("reponse", 2);

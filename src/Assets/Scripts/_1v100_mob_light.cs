@@ -44,7 +44,7 @@ public class _1v100_mob_light : MonoBehaviour
 
     public int ii;
 
-    public virtual void Start()
+    public virtual void Awake()
     {
         intervalle = Random.Range(1, 10);
         intervalle /= 10;
@@ -58,7 +58,7 @@ public class _1v100_mob_light : MonoBehaviour
     {
         test = PlayerPrefs.GetInt("Current Difficulty") * (100 - nb_eteint) * (100 - nb_eteint);
         PlayerPrefs.SetInt("test", test / 1000 + random);
-        nb_faux = PlayerPrefs.GetInt("test");
+        nb_faux = Math.Min(PlayerPrefs.GetInt("test"), 100 - nb_eteint);
         minuteur += Time.deltaTime;
         if (i < nb_faux && PlayerPrefs.GetInt("MobScreen") == 1)
         {
@@ -87,7 +87,7 @@ public class _1v100_mob_light : MonoBehaviour
                 i++;
             }
         }
-        else if (i == nb_faux && ii == 0) StartCoroutine(hey());
+        else if (i == nb_faux && ii == 0 && PlayerPrefs.GetInt("MobScreen") == 1) StartCoroutine(hey());
 
         if (PlayerPrefs.GetInt("MobScreen") == 1)
         {
@@ -118,6 +118,7 @@ public class _1v100_mob_light : MonoBehaviour
         }
         nb_eteint += i;
         i = 0;
+        minuteur_elim = 0;
         random = Random.Range(2, 7);
         Questions.SetActive(true);
         var question_script = GameObject.Find("Question").GetComponent<Questions>();

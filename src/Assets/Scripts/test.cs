@@ -38,7 +38,7 @@ public class test : MonoBehaviour
 
     public Texture2D valid_red;
 
-    public virtual void Start()
+    public virtual void Awake()
     {
         PlayerPrefs.SetInt("Clic_Enable", 1);
         Ecran_de_fin = GameObject.Find("Screen de Fin");

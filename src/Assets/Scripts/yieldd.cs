@@ -23,7 +23,11 @@ public class yieldd : MonoBehaviour
 
     public virtual void Update()
     {
-        if (PlayerPrefs.GetInt("test") == 1) StartCoroutine(test());
+        if (PlayerPrefs.GetInt("test") == 1)
+        {
+            enabled = false;
+            StartCoroutine(test());
+        }
     }
 
     public virtual IEnumerator test()
