@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
@@ -66,9 +65,9 @@ public class _1v100_mob_light : MonoBehaviour
             if (!(minuteur_elim < 1.5f) && !(minuteur <= intervalle))
             {
                 x = 2 + Random.Range(1, 101) * 4;
-                if (x < 10) @string = RuntimeServices.op_Addition("Cube_00", x);
-                else if (x < 100) @string = RuntimeServices.op_Addition("Cube_0", x);
-                else @string = RuntimeServices.op_Addition("Cube_", x);
+                if (x < 10) @string = "Cube_00" + x;
+                else if (x < 100) @string = "Cube_0" + x;
+                else @string = "Cube_" + x;
                 if (((Renderer)GameObject.Find(@string).GetComponent(typeof(Renderer))).sharedMaterial == red_light || ((Renderer)GameObject.Find(@string).GetComponent(typeof(Renderer))).sharedMaterial == off_screen)
                 {
                     i--;
@@ -94,8 +93,7 @@ public class _1v100_mob_light : MonoBehaviour
             elim_screen.SetActive(true);
             ((GUIText)GameObject.Find("People nb").GetComponent(typeof(GUIText))).text = (nb_eteint + i).ToString();
             ((GUIText)GameObject.Find("money text").GetComponent(typeof(GUIText))).text =
-                RuntimeServices.op_Addition(($"{nb_eteint + i}"),
-                    " 000 €");
+                (nb_eteint + i) + " 000 €";
         }
 
         if (PlayerPrefs.GetInt("MobScreen") == 0)

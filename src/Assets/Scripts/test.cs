@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
@@ -94,10 +93,8 @@ public class test : MonoBehaviour
                         ((GUIText)GameObject.Find("guiscore").GetComponent(typeof(GUIText))).text = "0 €";
                     else
                         ((GUIText)GameObject.Find("guiscore").GetComponent(typeof(GUIText))).text =
-                            RuntimeServices.op_Addition(
-                                ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
-                                .nb_eteint.ToString(),
-                                " 000 €");
+                            ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
+                            .nb_eteint + " 000 €";
                     GameObject.Find("Question").SetActive(false);
                     PlayerPrefs.SetInt("test", 1);
                     if (PlayerPrefs.GetInt("Best1") < ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint)
@@ -165,10 +162,8 @@ public class test : MonoBehaviour
                         ((GUIText)GameObject.Find("guiscore").GetComponent(typeof(GUIText))).text = "0 €";
                     else
                         ((GUIText)GameObject.Find("guiscore").GetComponent(typeof(GUIText))).text =
-                            RuntimeServices.op_Addition(
-                                ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
-                                .nb_eteint.ToString(),
-                                " 000 €");
+                            ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
+                            .nb_eteint + " 000 €";
                     GameObject.Find("Question").SetActive(false);
                     PlayerPrefs.SetInt("test", 1);
                     if (PlayerPrefs.GetInt("Best1") < ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint)
@@ -236,10 +231,8 @@ public class test : MonoBehaviour
                         ((GUIText)GameObject.Find("guiscore").GetComponent(typeof(GUIText))).text = "0 €";
                     else
                         ((GUIText)GameObject.Find("guiscore").GetComponent(typeof(GUIText))).text =
-                            RuntimeServices.op_Addition(
-                                ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
-                                .nb_eteint.ToString(),
-                                " 000 €");
+                            ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
+                            .nb_eteint + " 000 €";
                     GameObject.Find("Question").SetActive(false);
                     PlayerPrefs.SetInt("test", 1);
                     if (PlayerPrefs.GetInt("Best1") < ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint)

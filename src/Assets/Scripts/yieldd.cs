@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Object = UnityEngine.Object;
@@ -36,14 +35,11 @@ public class yieldd : MonoBehaviour
         Ecran_de_selfscore.SetActive(false);
         Ecran_de_bestscore.SetActive(true);
         ((GUIText)GameObject.Find("guim1").GetComponent(typeof(GUIText))).text =
-            RuntimeServices.op_Addition(RuntimeServices.op_Addition("1.\t\t\t\t", PlayerPrefs.GetInt("Best1")),
-                " 000 €");
+            "1.\t\t\t\t" + PlayerPrefs.GetInt("Best1") + " 000 €";
         ((GUIText)GameObject.Find("guim2").GetComponent(typeof(GUIText))).text =
-            RuntimeServices.op_Addition(RuntimeServices.op_Addition("2.\t\t\t\t", PlayerPrefs.GetInt("Best2")),
-                " 000 €");
+            "2.\t\t\t\t" + PlayerPrefs.GetInt("Best2") + " 000 €";
         ((GUIText)GameObject.Find("guim3").GetComponent(typeof(GUIText))).text =
-            RuntimeServices.op_Addition(RuntimeServices.op_Addition("3.\t\t\t\t", PlayerPrefs.GetInt("Best3")),
-                " 000 €");
+            "3.\t\t\t\t" + PlayerPrefs.GetInt("Best3") + " 000 €";
         yield return new WaitForSeconds(5f);
         SceneManager.LoadScene("scene");
     }
