@@ -67,20 +67,20 @@ public class Mii_Mob_Generator : MonoBehaviour
 				GameObject Mii;
 				Mii = (GameObject) Instantiate(Mii_Homme, new Vector3(x, y, z), transform.rotation);
 				Mii.transform.SetParent(mob.transform);
-				((Transform) Mii.GetComponentInChildren(typeof(Transform))).Find("Bras_G").tag = "mii";
-				((Transform) Mii.GetComponentInChildren(typeof(Transform))).Find("Cheveux").tag = "mii2";
-				((Transform) Mii.GetComponentInChildren(typeof(Transform))).Find("Bras_D").tag = "mii";
-				((Transform) Mii.GetComponentInChildren(typeof(Transform))).Find("Corps").tag = "mii";
+				Mii.GetComponentInChildren<Transform>().Find("Bras_G").tag = "mii";
+				Mii.GetComponentInChildren<Transform>().Find("Cheveux").tag = "mii2";
+				Mii.GetComponentInChildren<Transform>().Find("Bras_D").tag = "mii";
+				Mii.GetComponentInChildren<Transform>().Find("Corps").tag = "mii";
 			}
 			if (random == 1)
 			{
 				GameObject FMii;
 				FMii = (GameObject) Instantiate(Mii_Femme, new Vector3(x, y, z), transform.rotation);
 				FMii.transform.SetParent(mob.transform);
-				((Transform) FMii.GetComponentInChildren(typeof(Transform))).Find("Bras_G").tag = "mii";
-				((Transform) FMii.GetComponentInChildren(typeof(Transform))).Find("Cheveux").tag = "mii2";
-				((Transform) FMii.GetComponentInChildren(typeof(Transform))).Find("Bras_D").tag = "mii";
-				((Transform) FMii.GetComponentInChildren(typeof(Transform))).Find("Corps").tag = "mii";
+				FMii.GetComponentInChildren<Transform>().Find("Bras_G").tag = "mii";
+				FMii.GetComponentInChildren<Transform>().Find("Cheveux").tag = "mii2";
+				FMii.GetComponentInChildren<Transform>().Find("Bras_D").tag = "mii";
+				FMii.GetComponentInChildren<Transform>().Find("Corps").tag = "mii";
 			}
 			z += -6;
 			i++;
@@ -97,42 +97,42 @@ public class Mii_Mob_Generator : MonoBehaviour
 			}
 			if (random == 0)
 			{
-				((Renderer) go.GetComponent(typeof(Renderer))).material = mat_rouge;
+				go.GetComponent<Renderer>().material = mat_rouge;
 				nb_ite++;
 			}
 			if (random == 1)
 			{
-				((Renderer) go.GetComponent(typeof(Renderer))).material = mat_bleu;
+				go.GetComponent<Renderer>().material = mat_bleu;
 				nb_ite++;
 			}
 			if (random == 2)
 			{
-				((Renderer) go.GetComponent(typeof(Renderer))).material = mat_vert;
+				go.GetComponent<Renderer>().material = mat_vert;
 				nb_ite++;
 			}
 			if (random == 3)
 			{
-				((Renderer) go.GetComponent(typeof(Renderer))).material = mat_orange;
+				go.GetComponent<Renderer>().material = mat_orange;
 				nb_ite++;
 			}
 			if (random == 4)
 			{
-				((Renderer) go.GetComponent(typeof(Renderer))).material = mat_violet;
+				go.GetComponent<Renderer>().material = mat_violet;
 				nb_ite++;
 			}
 			if (random == 5)
 			{
-				((Renderer) go.GetComponent(typeof(Renderer))).material = mat_cyan;
+				go.GetComponent<Renderer>().material = mat_cyan;
 				nb_ite++;
 			}
 			if (random == 6)
 			{
-				((Renderer) go.GetComponent(typeof(Renderer))).material = mat_vertclair;
+				go.GetComponent<Renderer>().material = mat_vertclair;
 				nb_ite++;
 			}
 			if (random == 7)
 			{
-				((Renderer) go.GetComponent(typeof(Renderer))).material = mat_orangefonce;
+				go.GetComponent<Renderer>().material = mat_orangefonce;
 				nb_ite++;
 			}
 		}

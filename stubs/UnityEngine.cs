@@ -1,6 +1,5 @@
 // Stand-in for the Unity engine (UnityEngine.dll), not the real one: only the members that the
 // scripts of src/ call, plain, with no rendering, sound or input device behind them.
-using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
@@ -101,20 +100,15 @@ namespace UnityEngine
             return (T)Attach(new T());
         }
 
-        public Component GetComponent(Type type)
-        {
-            return components.FirstOrDefault(type.IsInstanceOfType);
-        }
-
         public T GetComponent<T>() where T : Component
         {
-            return (T)GetComponent(typeof(T));
+            return components.OfType<T>().FirstOrDefault();
         }
 
         // The object itself first, then its children.
-        public Component GetComponentInChildren(Type type)
+        public T GetComponentInChildren<T>() where T : Component
         {
-            return GetComponent(type) ?? transform.children.Select(child => child.gameObject.GetComponentInChildren(type)).FirstOrDefault(found => found != null);
+            return GetComponent<T>() ?? transform.children.Select(child => child.gameObject.GetComponentInChildren<T>()).FirstOrDefault(found => found != null);
         }
 
         private Component Attach(Component component)
@@ -161,19 +155,9 @@ namespace UnityEngine
             set { gameObject.tag = value; }
         }
 
-        public Component GetComponent(Type type)
-        {
-            return gameObject.GetComponent(type);
-        }
-
         public T GetComponent<T>() where T : Component
         {
             return gameObject.GetComponent<T>();
-        }
-
-        public Component GetComponentInChildren(Type type)
-        {
-            return gameObject.GetComponentInChildren(type);
         }
 
         internal virtual Component Clone()

@@ -68,14 +68,14 @@ public class _1v100_mob_light : MonoBehaviour
                 if (x < 10) @string = "Cube_00" + x;
                 else if (x < 100) @string = "Cube_0" + x;
                 else @string = "Cube_" + x;
-                if (((Renderer)GameObject.Find(@string).GetComponent(typeof(Renderer))).sharedMaterial == red_light || ((Renderer)GameObject.Find(@string).GetComponent(typeof(Renderer))).sharedMaterial == off_screen)
+                if (GameObject.Find(@string).GetComponent<Renderer>().sharedMaterial == red_light || GameObject.Find(@string).GetComponent<Renderer>().sharedMaterial == off_screen)
                 {
                     i--;
                     minuteur = intervalle - 0.01f;
                 }
                 else
                 {
-                    ((Renderer)GameObject.Find(@string).GetComponent(typeof(Renderer))).material = red_light;
+                    GameObject.Find(@string).GetComponent<Renderer>().material = red_light;
                     GameObject.Find(@string).tag = "Red Screen";
                     minuteur = 0;
                     intervalle = Random.Range(1, 10);
@@ -91,9 +91,8 @@ public class _1v100_mob_light : MonoBehaviour
         if (PlayerPrefs.GetInt("MobScreen") == 1)
         {
             elim_screen.SetActive(true);
-            ((GUIText)GameObject.Find("People nb").GetComponent(typeof(GUIText))).text = (nb_eteint + i).ToString();
-            ((GUIText)GameObject.Find("money text").GetComponent(typeof(GUIText))).text =
-                (nb_eteint + i) + " 000 €";
+            GameObject.Find("People nb").GetComponent<GUIText>().text = (nb_eteint + i).ToString();
+            GameObject.Find("money text").GetComponent<GUIText>().text = (nb_eteint + i) + " 000 €";
         }
 
         if (PlayerPrefs.GetInt("MobScreen") == 0)
@@ -112,7 +111,7 @@ public class _1v100_mob_light : MonoBehaviour
             int u = 0;
             GameObject[] v = screen_down;
             for (int w = v.Length; u < w; u++)
-                ((Renderer)v[u].GetComponent(typeof(Renderer))).material = off_screen;
+                v[u].GetComponent<Renderer>().material = off_screen;
         }
         nb_eteint += i;
         i = 0;
@@ -123,7 +122,7 @@ public class _1v100_mob_light : MonoBehaviour
         question_script.Start();
         PlayerPrefs.SetInt("MobScreen", 0);
         PlayerPrefs.SetInt("Clic_Enable", 1);
-        ((AudioSource)GameObject.Find("Son d'ambiance").GetComponent(typeof(AudioSource))).volume = 0.05f;
+        GameObject.Find("Son d'ambiance").GetComponent<AudioSource>().volume = 0.05f;
     }
 
     public virtual void Main()

@@ -28,7 +28,7 @@ public class tempr : MonoBehaviour
         if (!(minuteur > 0))
         {
             minuteur = 0.5f;
-            ((Questions)scrip.GetComponent(typeof(Questions))).Start();
+            scrip.GetComponent<Questions>().Start();
         }
     }
 

@@ -58,63 +58,59 @@ public class test : MonoBehaviour
                 if (PlayerPrefs.GetInt("Clic_Enable") == 0) yield break;
                 PlayerPrefs.SetInt("Clic_Enable", 0);
                 valid1.SetActive(true);
-                ((GUITexture)valid1.GetComponent(typeof(GUITexture))).texture = valid_white;
+                valid1.GetComponent<GUITexture>().texture = valid_white;
                 yield return new WaitForSeconds(4f);
                 if (PlayerPrefs.GetInt("reponse") == 1)
                 {
-                    ((GUITexture)valid1.GetComponent(typeof(GUITexture))).texture = valid_green;
+                    valid1.GetComponent<GUITexture>().texture = valid_green;
                     yield return new WaitForSeconds(2f);
                     valid1.SetActive(false);
                     valid2.SetActive(false);
                     valid3.SetActive(false);
                     PlayerPrefs.SetInt("MobScreen", 1);
                     GameObject.Find("Question").SetActive(false);
-                    ((AudioSource)GameObject.Find("Son d'ambiance").GetComponent(typeof(AudioSource))).volume = 0.01f;
+                    GameObject.Find("Son d'ambiance").GetComponent<AudioSource>().volume = 0.01f;
                 }
                 else
                 {
-                    ((GUITexture)valid1.GetComponent(typeof(GUITexture))).texture = valid_red;
+                    valid1.GetComponent<GUITexture>().texture = valid_red;
                     if (PlayerPrefs.GetInt("reponse") == 2)
                     {
                         valid2.SetActive(true);
-                        ((GUITexture)valid2.GetComponent(typeof(GUITexture))).texture = valid_green;
+                        valid2.GetComponent<GUITexture>().texture = valid_green;
                     }
                     else
                     {
                         valid3.SetActive(true);
-                        ((GUITexture)valid3.GetComponent(typeof(GUITexture))).texture = valid_green;
+                        valid3.GetComponent<GUITexture>().texture = valid_green;
                     }
 
                     yield return new WaitForSeconds(2f);
-                    ((AudioSource)GameObject.Find("Son d'ambiance").GetComponent(typeof(AudioSource))).volume = 0.01f;
+                    GameObject.Find("Son d'ambiance").GetComponent<AudioSource>().volume = 0.01f;
                     Ecran_de_fin.SetActive(true);
                     Ecran_de_bestscore.SetActive(false);
-                    if (((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint == 0)
-                        ((GUIText)GameObject.Find("guiscore").GetComponent(typeof(GUIText))).text = "0 €";
+                    if (GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint == 0)
+                        GameObject.Find("guiscore").GetComponent<GUIText>().text = "0 €";
                     else
-                        ((GUIText)GameObject.Find("guiscore").GetComponent(typeof(GUIText))).text =
-                            ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
-                            .nb_eteint + " 000 €";
+                        GameObject.Find("guiscore").GetComponent<GUIText>().text =
+                            GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint + " 000 €";
                     GameObject.Find("Question").SetActive(false);
                     PlayerPrefs.SetInt("test", 1);
-                    if (PlayerPrefs.GetInt("Best1") < ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint)
+                    if (PlayerPrefs.GetInt("Best1") < GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint)
                     {
                         best3 = best2;
                         best2 = best1;
-                        best1 = ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
-                            .nb_eteint;
+                        best1 = GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint;
                     }
                     else if (PlayerPrefs.GetInt("Best2") <
-                             ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint)
+                             GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint)
                     {
                         best3 = best2;
-                        best2 = ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
-                            .nb_eteint;
+                        best2 = GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint;
                     }
                     else if (PlayerPrefs.GetInt("Best3") <
-                             ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint)
-                        best3 = ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
-                            .nb_eteint;
+                             GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint)
+                        best3 = GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint;
 
                     PlayerPrefs.SetInt("Best1", best1);
                     PlayerPrefs.SetInt("Best2", best2);
@@ -127,63 +123,59 @@ public class test : MonoBehaviour
                 if (PlayerPrefs.GetInt("Clic_Enable") == 0) yield break;
                 PlayerPrefs.SetInt("Clic_Enable", 0);
                 valid2.SetActive(true);
-                ((GUITexture)valid2.GetComponent(typeof(GUITexture))).texture = valid_white;
+                valid2.GetComponent<GUITexture>().texture = valid_white;
                 yield return new WaitForSeconds(4f);
                 if (PlayerPrefs.GetInt("reponse") == 2)
                 {
-                    ((GUITexture)valid2.GetComponent(typeof(GUITexture))).texture = valid_green;
+                    valid2.GetComponent<GUITexture>().texture = valid_green;
                     yield return new WaitForSeconds(2f);
                     valid1.SetActive(false);
                     valid2.SetActive(false);
                     valid3.SetActive(false);
                     PlayerPrefs.SetInt("MobScreen", 1);
-                    ((AudioSource)GameObject.Find("Son d'ambiance").GetComponent(typeof(AudioSource))).volume = 0.01f;
+                    GameObject.Find("Son d'ambiance").GetComponent<AudioSource>().volume = 0.01f;
                     GameObject.Find("Question").SetActive(false);
                 }
                 else
                 {
-                    ((GUITexture)valid2.GetComponent(typeof(GUITexture))).texture = valid_red;
+                    valid2.GetComponent<GUITexture>().texture = valid_red;
                     if (PlayerPrefs.GetInt("reponse") == 1)
                     {
                         valid1.SetActive(true);
-                        ((GUITexture)valid1.GetComponent(typeof(GUITexture))).texture = valid_green;
+                        valid1.GetComponent<GUITexture>().texture = valid_green;
                     }
                     else
                     {
                         valid3.SetActive(true);
-                        ((GUITexture)valid3.GetComponent(typeof(GUITexture))).texture = valid_green;
+                        valid3.GetComponent<GUITexture>().texture = valid_green;
                     }
 
                     yield return new WaitForSeconds(2f);
                     Ecran_de_fin.SetActive(true);
-                    ((AudioSource)GameObject.Find("Son d'ambiance").GetComponent(typeof(AudioSource))).volume = 0.01f;
+                    GameObject.Find("Son d'ambiance").GetComponent<AudioSource>().volume = 0.01f;
                     Ecran_de_bestscore.SetActive(false);
-                    if (((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint == 0)
-                        ((GUIText)GameObject.Find("guiscore").GetComponent(typeof(GUIText))).text = "0 €";
+                    if (GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint == 0)
+                        GameObject.Find("guiscore").GetComponent<GUIText>().text = "0 €";
                     else
-                        ((GUIText)GameObject.Find("guiscore").GetComponent(typeof(GUIText))).text =
-                            ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
-                            .nb_eteint + " 000 €";
+                        GameObject.Find("guiscore").GetComponent<GUIText>().text =
+                            GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint + " 000 €";
                     GameObject.Find("Question").SetActive(false);
                     PlayerPrefs.SetInt("test", 1);
-                    if (PlayerPrefs.GetInt("Best1") < ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint)
+                    if (PlayerPrefs.GetInt("Best1") < GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint)
                     {
                         best3 = best2;
                         best2 = best1;
-                        best1 = ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
-                            .nb_eteint;
+                        best1 = GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint;
                     }
                     else if (PlayerPrefs.GetInt("Best2") <
-                             ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint)
+                             GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint)
                     {
                         best3 = best2;
-                        best2 = ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
-                            .nb_eteint;
+                        best2 = GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint;
                     }
                     else if (PlayerPrefs.GetInt("Best3") <
-                             ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint)
-                        best3 = ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
-                            .nb_eteint;
+                             GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint)
+                        best3 = GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint;
 
                     PlayerPrefs.SetInt("Best1", best1);
                     PlayerPrefs.SetInt("Best2", best2);
@@ -196,63 +188,59 @@ public class test : MonoBehaviour
                 if (PlayerPrefs.GetInt("Clic_Enable") == 0) yield break;
                 PlayerPrefs.SetInt("Clic_Enable", 0);
                 valid3.SetActive(true);
-                ((GUITexture)valid3.GetComponent(typeof(GUITexture))).texture = valid_white;
+                valid3.GetComponent<GUITexture>().texture = valid_white;
                 yield return new WaitForSeconds(4f);
                 if (PlayerPrefs.GetInt("reponse") == 3)
                 {
-                    ((GUITexture)valid3.GetComponent(typeof(GUITexture))).texture = valid_green;
+                    valid3.GetComponent<GUITexture>().texture = valid_green;
                     yield return new WaitForSeconds(2f);
                     valid1.SetActive(false);
                     valid2.SetActive(false);
                     valid3.SetActive(false);
                     PlayerPrefs.SetInt("MobScreen", 1);
-                    ((AudioSource)GameObject.Find("Son d'ambiance").GetComponent(typeof(AudioSource))).volume = 0.01f;
+                    GameObject.Find("Son d'ambiance").GetComponent<AudioSource>().volume = 0.01f;
                     GameObject.Find("Question").SetActive(false);
                 }
                 else
                 {
-                    ((GUITexture)valid3.GetComponent(typeof(GUITexture))).texture = valid_red;
+                    valid3.GetComponent<GUITexture>().texture = valid_red;
                     if (PlayerPrefs.GetInt("reponse") == 1)
                     {
                         valid1.SetActive(true);
-                        ((GUITexture)valid1.GetComponent(typeof(GUITexture))).texture = valid_green;
+                        valid1.GetComponent<GUITexture>().texture = valid_green;
                     }
                     else
                     {
                         valid2.SetActive(true);
-                        ((GUITexture)valid2.GetComponent(typeof(GUITexture))).texture = valid_green;
+                        valid2.GetComponent<GUITexture>().texture = valid_green;
                     }
 
                     yield return new WaitForSeconds(2f);
                     Ecran_de_fin.SetActive(true);
-                    ((AudioSource)GameObject.Find("Son d'ambiance").GetComponent(typeof(AudioSource))).volume = 0.01f;
+                    GameObject.Find("Son d'ambiance").GetComponent<AudioSource>().volume = 0.01f;
                     Ecran_de_bestscore.SetActive(false);
-                    if (((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint == 0)
-                        ((GUIText)GameObject.Find("guiscore").GetComponent(typeof(GUIText))).text = "0 €";
+                    if (GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint == 0)
+                        GameObject.Find("guiscore").GetComponent<GUIText>().text = "0 €";
                     else
-                        ((GUIText)GameObject.Find("guiscore").GetComponent(typeof(GUIText))).text =
-                            ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
-                            .nb_eteint + " 000 €";
+                        GameObject.Find("guiscore").GetComponent<GUIText>().text =
+                            GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint + " 000 €";
                     GameObject.Find("Question").SetActive(false);
                     PlayerPrefs.SetInt("test", 1);
-                    if (PlayerPrefs.GetInt("Best1") < ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint)
+                    if (PlayerPrefs.GetInt("Best1") < GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint)
                     {
                         best3 = best2;
                         best2 = best1;
-                        best1 = ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
-                            .nb_eteint;
+                        best1 = GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint;
                     }
                     else if (PlayerPrefs.GetInt("Best2") <
-                             ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint)
+                             GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint)
                     {
                         best3 = best2;
-                        best2 = ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
-                            .nb_eteint;
+                        best2 = GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint;
                     }
                     else if (PlayerPrefs.GetInt("Best3") <
-                             ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light))).nb_eteint)
-                        best3 = ((_1v100_mob_light)GameObject.Find("Mur").GetComponent(typeof(_1v100_mob_light)))
-                            .nb_eteint;
+                             GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint)
+                        best3 = GameObject.Find("Mur").GetComponent<_1v100_mob_light>().nb_eteint;
 
                     PlayerPrefs.SetInt("Best1", best1);
                     PlayerPrefs.SetInt("Best2", best2);

@@ -34,12 +34,9 @@ public class yieldd : MonoBehaviour
         yield return new WaitForSeconds(5f);
         Ecran_de_selfscore.SetActive(false);
         Ecran_de_bestscore.SetActive(true);
-        ((GUIText)GameObject.Find("guim1").GetComponent(typeof(GUIText))).text =
-            "1.\t\t\t\t" + PlayerPrefs.GetInt("Best1") + " 000 €";
-        ((GUIText)GameObject.Find("guim2").GetComponent(typeof(GUIText))).text =
-            "2.\t\t\t\t" + PlayerPrefs.GetInt("Best2") + " 000 €";
-        ((GUIText)GameObject.Find("guim3").GetComponent(typeof(GUIText))).text =
-            "3.\t\t\t\t" + PlayerPrefs.GetInt("Best3") + " 000 €";
+        GameObject.Find("guim1").GetComponent<GUIText>().text = "1.\t\t\t\t" + PlayerPrefs.GetInt("Best1") + " 000 €";
+        GameObject.Find("guim2").GetComponent<GUIText>().text = "2.\t\t\t\t" + PlayerPrefs.GetInt("Best2") + " 000 €";
+        GameObject.Find("guim3").GetComponent<GUIText>().text = "3.\t\t\t\t" + PlayerPrefs.GetInt("Best3") + " 000 €";
         yield return new WaitForSeconds(5f);
         SceneManager.LoadScene("scene");
     }
