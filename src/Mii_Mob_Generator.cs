@@ -144,8 +144,4 @@ public class Mii_Mob_Generator : MonoBehaviour
 	public virtual void  Update ()
 	{
 	}
-	
-	public virtual void  Main ()
-	{
-	}
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using UnityEngine;
-using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
 
 [Serializable]
@@ -62,7 +61,7 @@ public class _1v100_mob_light : MonoBehaviour
         if (i < nb_faux && PlayerPrefs.GetInt("MobScreen") == 1)
         {
             minuteur_elim += Time.deltaTime;
-            if (!(minuteur_elim < 1.5f) && !(minuteur <= intervalle))
+            if (minuteur_elim >= 1.5f && minuteur > intervalle)
             {
                 x = 2 + Random.Range(1, 101) * 4;
                 if (x < 10) @string = "Cube_00" + x;
@@ -106,13 +105,9 @@ public class _1v100_mob_light : MonoBehaviour
     {
         ii = 1;
         yield return new WaitForSeconds(3f);
-        {
-            var screen_down = GameObject.FindGameObjectsWithTag("Red Screen");
-            int u = 0;
-            GameObject[] v = screen_down;
-            for (int w = v.Length; u < w; u++)
-                v[u].GetComponent<Renderer>().material = off_screen;
-        }
+        var screen_down = GameObject.FindGameObjectsWithTag("Red Screen");
+        foreach (var screen in screen_down)
+            screen.GetComponent<Renderer>().material = off_screen;
         nb_eteint += i;
         i = 0;
         minuteur_elim = 0;
@@ -123,9 +118,5 @@ public class _1v100_mob_light : MonoBehaviour
         PlayerPrefs.SetInt("MobScreen", 0);
         PlayerPrefs.SetInt("Clic_Enable", 1);
         GameObject.Find("Son d'ambiance").GetComponent<AudioSource>().volume = 0.05f;
-    }
-
-    public virtual void Main()
-    {
     }
 }

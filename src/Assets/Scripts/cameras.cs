@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Object = UnityEngine.Object;
 
 [Serializable]
 public class cameras : MonoBehaviour
@@ -41,9 +40,5 @@ public class cameras : MonoBehaviour
             Ecran_noir.SetActive(true);
             PlayerPrefs.SetInt("Jeu Start", 0);
         }
-    }
-
-    public virtual void Main()
-    {
     }
 }

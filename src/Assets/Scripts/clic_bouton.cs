@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Object = UnityEngine.Object;
 
 [Serializable]
 public class clic_bouton : MonoBehaviour
@@ -12,8 +11,7 @@ public class clic_bouton : MonoBehaviour
 
     public virtual void OnMouseDown()
     {
-        var object_name = name;
-        switch (object_name)
+        switch (name)
         {
             case "Bouton_Play":
             case "Jouer":
@@ -29,10 +27,6 @@ public class clic_bouton : MonoBehaviour
     }
 
     public virtual void Update()
-    {
-    }
-
-    public virtual void Main()
     {
     }
 }

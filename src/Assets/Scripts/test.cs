@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using UnityEngine;
-using Object = UnityEngine.Object;
 
 [Serializable]
 public class test : MonoBehaviour
@@ -16,13 +15,10 @@ public class test : MonoBehaviour
 
     public GameObject Ecran_de_bestscore;
 
-    [NonSerialized]
     public static int best1;
 
-    [NonSerialized]
     public static int best2;
 
-    [NonSerialized]
     public static int best3;
 
     public GameObject valid1;
@@ -50,8 +46,7 @@ public class test : MonoBehaviour
 
     public virtual IEnumerator OnMouseDown()
     {
-        var object_name = name;
-        switch (object_name)
+        switch (name)
         {
             case "Reponse1":
             case "intitule1":
@@ -252,10 +247,6 @@ public class test : MonoBehaviour
     }
 
     public virtual void Update()
-    {
-    }
-
-    public virtual void Main()
     {
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using Object = UnityEngine.Object;
 
 [Serializable]
 public class yieldd : MonoBehaviour
@@ -39,9 +38,5 @@ public class yieldd : MonoBehaviour
         GameObject.Find("guim3").GetComponent<GUIText>().text = "3.\t\t\t\t" + PlayerPrefs.GetInt("Best3") + " 000 €";
         yield return new WaitForSeconds(5f);
         SceneManager.LoadScene("scene");
-    }
-
-    public virtual void Main()
-    {
     }
 }
