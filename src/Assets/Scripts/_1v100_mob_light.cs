@@ -36,7 +36,7 @@ public class _1v100_mob_light : MonoBehaviour
 
     public int random;
 
-    private GameObject Questions;
+    private GameObject question;
 
     public AudioSource bip;
 
@@ -46,7 +46,7 @@ public class _1v100_mob_light : MonoBehaviour
     {
         intervalle = Random.Range(1, 10);
         intervalle /= 10;
-        Questions = GameObject.Find("Question");
+        question = GameObject.Find("Question");
         random = Random.Range(-4, 2);
         elim_screen = GameObject.Find("Elimination gui");
         elim_screen.SetActive(false);
@@ -85,7 +85,7 @@ public class _1v100_mob_light : MonoBehaviour
                 i++;
             }
         }
-        else if (i == nb_faux && ii == 0 && PlayerPrefs.GetInt("MobScreen") == 1) StartCoroutine(hey());
+        else if (i == nb_faux && ii == 0 && PlayerPrefs.GetInt("MobScreen") == 1) StartCoroutine(fin_elimination());
 
         if (PlayerPrefs.GetInt("MobScreen") == 1)
         {
@@ -101,7 +101,7 @@ public class _1v100_mob_light : MonoBehaviour
         }
     }
 
-    public virtual IEnumerator hey()
+    public virtual IEnumerator fin_elimination()
     {
         ii = 1;
         yield return new WaitForSeconds(3f);
@@ -112,7 +112,7 @@ public class _1v100_mob_light : MonoBehaviour
         i = 0;
         minuteur_elim = 0;
         random = Random.Range(2, 7);
-        Questions.SetActive(true);
+        question.SetActive(true);
         var question_script = GameObject.Find("Question").GetComponent<Questions>();
         question_script.Start();
         PlayerPrefs.SetInt("MobScreen", 0);

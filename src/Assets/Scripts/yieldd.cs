@@ -24,11 +24,11 @@ public class yieldd : MonoBehaviour
         if (PlayerPrefs.GetInt("test") == 1)
         {
             enabled = false;
-            StartCoroutine(test());
+            StartCoroutine(fin_de_partie());
         }
     }
 
-    public virtual IEnumerator test()
+    public virtual IEnumerator fin_de_partie()
     {
         yield return new WaitForSeconds(5f);
         Ecran_de_selfscore.SetActive(false);
