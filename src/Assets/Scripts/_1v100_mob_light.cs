@@ -113,7 +113,7 @@ public class _1v100_mob_light : MonoBehaviour
         minuteur_elim = 0;
         random = Random.Range(2, 7);
         question.SetActive(true);
-        var question_script = GameObject.Find("Question").GetComponent<Questions>();
+        var question_script = question.GetComponent<Questions>();
         question_script.Start();
         PlayerPrefs.SetInt("MobScreen", 0);
         PlayerPrefs.SetInt("Clic_Enable", 1);
